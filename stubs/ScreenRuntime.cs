@@ -9,10 +9,20 @@ namespace Ramco.VW.RT.Web.Core
 {
     public interface IILBO
     {
+        string GetDataItem(string sLinkID, string sDataItemName, long nInstance);
+        void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue);
+        bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL);
+        long GetDataItemInstances(string sLinkID, string sDataItemName);
+        bool PreProcess1();
+        bool PreProcess2();
+        bool PreProcess3();
+        string GetDisplayURL(string sTabName);
     }
 
     public interface IContext
     {
+        void SetContextValue(string sContextName, object sContextValue);
+        object GetContextValue(string sContextName);
     }
 
     public interface ISessionManager
@@ -89,5 +99,7 @@ namespace Plf.Ramco.WebCallout.Interface
 {
     public interface IIlboCallOut
     {
+        bool Constructor_Start(ref Dictionary<string, object> htContextItems);
+        bool Constructor_End(ref Dictionary<string, object> htContextItems);
     }
 }
