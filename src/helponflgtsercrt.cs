@@ -289,7 +289,7 @@ namespace helponflgtsercrt_
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception exx)
             {

@@ -98,14 +98,14 @@ namespace helponflgtsercrt_.Tests
         }
 
         [Fact]
-        public void Context_AnswersTrueWhileItsHooksSupplyNothing()
+        public void Context_SuppliesNoValueForAnyName()
         {
             string name = "mode";
             System.Exception error = new System.Exception("failed");
 
             screen.SetContextValue(name, "edit");
 
-            Assert.Equal(true, screen.GetContextValue(name));
+            Assert.Null(screen.GetContextValue(name));
             Assert.Null(screen.GetContextValue_Start(ref name, ref items));
             Assert.Null(screen.GetContextValue_End(ref name, ref items));
             Assert.Null(screen.GetContextValue_ErrHdlr(ref name, ref items, ref error));
