@@ -71,7 +71,7 @@ namespace helponflgtsercrt_.Example
 
         private static string Show(object value)
         {
-            return value is string ? "\"" + value + "\"" : Convert.ToString(value);
+            return value == null ? "null" : value is string ? "\"" + value + "\"" : Convert.ToString(value);
         }
     }
 }
