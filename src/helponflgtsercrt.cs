@@ -45,12 +45,9 @@ namespace helponflgtsercrt_
         /// </summary>
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            string sGetDataItemRetVal;
             try
             {
-                sGetDataItemRetVal = "";
-
-                return sGetDataItemRetVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -119,7 +116,6 @@ namespace helponflgtsercrt_
             // exits by throwing.
             sTargetURL = "";
 
-            bool bPerformTaskRetVal;
             try
             {
                 switch (sControlID)
@@ -129,8 +125,7 @@ namespace helponflgtsercrt_
                         break;
                 }
 
-                bPerformTaskRetVal = true;
-                return bPerformTaskRetVal;
+                return true;
             }
             catch (Exception exx)
             {
@@ -146,13 +141,10 @@ namespace helponflgtsercrt_
         /// </summary>
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
-            long lGetDataItemInstancesRetVal;
-
             try
             {
                 // The count is fixed at 1, which matches GetDataItem answering a single instance.
-                lGetDataItemInstancesRetVal = 1;
-                return lGetDataItemInstancesRetVal;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -256,11 +248,9 @@ namespace helponflgtsercrt_
         /// </summary>
         public string GetDisplayURL(string sTabName)
         {
-            string sGetDisplayURLRetVal;
             try
             {
-                sGetDisplayURLRetVal = "";
-                return sGetDisplayURLRetVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -857,11 +847,9 @@ namespace helponflgtsercrt_
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
-            string GetDataItem_StartRetVal;
             try
             {
-                GetDataItem_StartRetVal = "";
-                return GetDataItem_StartRetVal;
+                return "";
             }
             catch(Exception exx)
             {
@@ -871,12 +859,9 @@ namespace helponflgtsercrt_
         }
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string GetDataItem_StartRetVal;
             try
             {
-                GetDataItem_StartRetVal = "";
-
-                return GetDataItem_StartRetVal;
+                return "";
             }
             catch(Exception exx)
             {                
@@ -891,11 +876,9 @@ namespace helponflgtsercrt_
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
-            string GetDataItem_EndRetVal;
             try
             {
-                GetDataItem_EndRetVal = "";
-                return GetDataItem_EndRetVal;
+                return "";
             }
             catch(Exception exx)
             {
@@ -906,11 +889,9 @@ namespace helponflgtsercrt_
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string GetDataItem_EndRetVal;
             try
             {
-                GetDataItem_EndRetVal = "";
-                return GetDataItem_EndRetVal;
+                return "";
             }
             catch(Exception exx)
             {
@@ -925,11 +906,9 @@ namespace helponflgtsercrt_
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            string GetDataItem_ErrHdlrRetVal;
             try
             {
-                GetDataItem_ErrHdlrRetVal = "";
-                return GetDataItem_ErrHdlrRetVal;
+                return "";
             }
             catch(Exception ex)
             {
@@ -940,11 +919,9 @@ namespace helponflgtsercrt_
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            string GetDataItem_ErrHdlrRetVal;
             try
             {
-                GetDataItem_ErrHdlrRetVal = "";
-                return GetDataItem_ErrHdlrRetVal;
+                return "";
             }
             catch(Exception ex)
             {
@@ -962,11 +939,9 @@ namespace helponflgtsercrt_
         /// </summary>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
-            long GetDataItemInstances_StartRetVal;
             try
             {
-                GetDataItemInstances_StartRetVal = 1;
-                return GetDataItemInstances_StartRetVal;
+                return 1;
             }
             catch(Exception exx)
             {
@@ -977,11 +952,9 @@ namespace helponflgtsercrt_
         }
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long GetDataItemInstances_StartRetVal;
             try
             {
-                GetDataItemInstances_StartRetVal = 1;
-                return GetDataItemInstances_StartRetVal;
+                return 1;
             }
             catch(Exception exx)
             {
@@ -997,11 +970,9 @@ namespace helponflgtsercrt_
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
-            long GetDataItemInstances_EndRetVal;
             try
             {
-                GetDataItemInstances_EndRetVal = 1;
-                return GetDataItemInstances_EndRetVal;
+                return 1;
             }
             catch(Exception exx)
             {
@@ -1012,12 +983,9 @@ namespace helponflgtsercrt_
         }
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long GetDataItemInstances_EndRetVal;
             try
             {
-                GetDataItemInstances_EndRetVal = 1;
-
-                return GetDataItemInstances_EndRetVal;
+                return 1;
             }
             catch(Exception exx)
             {
@@ -1033,12 +1001,9 @@ namespace helponflgtsercrt_
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            long GetDataItemInstances_ErrHdlrRetVal;
             try
             {
-                GetDataItemInstances_ErrHdlrRetVal = 1;
-
-                return GetDataItemInstances_ErrHdlrRetVal;
+                return 1;
             }
             catch(Exception ex)
             {
@@ -1049,12 +1014,9 @@ namespace helponflgtsercrt_
         }
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
-            long GetDataItemInstances_ErrHdlrRetVal;
             try
             {
-                GetDataItemInstances_ErrHdlrRetVal = 1;
-
-                return GetDataItemInstances_ErrHdlrRetVal;
+                return 1;
             }
             catch(Exception ex)
             {
@@ -1202,7 +1164,6 @@ namespace helponflgtsercrt_
             // The out parameter must be set before the try so that it is assigned on every path,
             // including the catch that returns false. An empty string means no redirect target.
             sTargetURL = "";
-            bool PerformTask_StartRetVal;
 
             try
             {
@@ -1214,8 +1175,7 @@ namespace helponflgtsercrt_
                     break;
             }
 
-            PerformTask_StartRetVal = true;
-            return PerformTask_StartRetVal;
+            return true;
             }
             catch(Exception exx)
             {
@@ -1228,7 +1188,6 @@ namespace helponflgtsercrt_
         public bool PerformTask_Start(String sControlID, String sEventName, String sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
             sTargetURL = "";
-            bool PerformTask_StartRetVal;
             
             try
             {
@@ -1238,8 +1197,7 @@ namespace helponflgtsercrt_
                     break;
             }
 
-            PerformTask_StartRetVal = true;
-            return PerformTask_StartRetVal;
+            return true;
             }
             catch(Exception exx)
             {
@@ -1261,7 +1219,6 @@ namespace helponflgtsercrt_
         public bool PerformTask_After_Context(String sControlID, String sEventName, String sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            bool PerformTask_After_ContextRetVal;
 
             try
             {
@@ -1271,8 +1228,7 @@ namespace helponflgtsercrt_
                     break;
             }
 
-            PerformTask_After_ContextRetVal = true;
-            return PerformTask_After_ContextRetVal;
+            return true;
             }
             catch(Exception exx)
             {
@@ -1284,7 +1240,6 @@ namespace helponflgtsercrt_
         public bool PerformTask_After_Context(String sControlID, String sEventName, String sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            bool PerformTask_After_ContextRetVal;
             
             try
             {
@@ -1294,8 +1249,7 @@ namespace helponflgtsercrt_
                     break;
             }
 
-            PerformTask_After_ContextRetVal = true;
-            return PerformTask_After_ContextRetVal;
+            return true;
             }
             catch(Exception exx)
             {
@@ -1316,7 +1270,6 @@ namespace helponflgtsercrt_
         public bool PerformTask_Before_ExecuteService(String sControlID, String sEventName, String sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            bool PerformTask_Before_ExecuteServiceRetVal;
 
             try
             {
@@ -1326,8 +1279,7 @@ namespace helponflgtsercrt_
                     break;
             }
 
-            PerformTask_Before_ExecuteServiceRetVal = true;
-            return PerformTask_Before_ExecuteServiceRetVal;
+            return true;
             }
             catch(Exception exx)
             {
@@ -1339,7 +1291,6 @@ namespace helponflgtsercrt_
         public bool PerformTask_Before_ExecuteService(String sControlID, String sEventName, String sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            bool PerformTask_Before_ExecuteServiceRetVal;
             
             try
             {
@@ -1349,8 +1300,7 @@ namespace helponflgtsercrt_
                     break;
             }
 
-            PerformTask_Before_ExecuteServiceRetVal = true;
-            return PerformTask_Before_ExecuteServiceRetVal;
+            return true;
             }
             catch(Exception exx)
             {
@@ -1371,7 +1321,6 @@ namespace helponflgtsercrt_
         public bool PerformTask_After_ExecuteService(String sControlID, String sEventName, String sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            bool PerformTask_After_ExecuteServiceRetVal;
 
             try
             {
@@ -1381,8 +1330,7 @@ namespace helponflgtsercrt_
                     break;
             }
 
-            PerformTask_After_ExecuteServiceRetVal = true;
-            return PerformTask_After_ExecuteServiceRetVal;
+            return true;
             }
             catch(Exception exx)
             {
@@ -1394,7 +1342,6 @@ namespace helponflgtsercrt_
         public bool PerformTask_After_ExecuteService(String sControlID, String sEventName, String sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            bool PerformTask_After_ExecuteServiceRetVal;
 
             try
             {
@@ -1404,8 +1351,7 @@ namespace helponflgtsercrt_
                     break;
             }
 
-            PerformTask_After_ExecuteServiceRetVal = true;
-            return PerformTask_After_ExecuteServiceRetVal;
+            return true;
             }
             catch(Exception exx)
             {
@@ -1426,7 +1372,6 @@ namespace helponflgtsercrt_
         public bool PerformTask_End(String sControlID, String sEventName, String sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            bool PerformTask_EndRetVal;
 
             try
             {
@@ -1436,8 +1381,7 @@ namespace helponflgtsercrt_
                     break;
             }
 
-            PerformTask_EndRetVal = true;
-            return PerformTask_EndRetVal;
+            return true;
             }
             catch(Exception exx)
             {
@@ -1449,7 +1393,6 @@ namespace helponflgtsercrt_
         public bool PerformTask_End(String sControlID, String sEventName, String sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            bool PerformTask_EndRetVal;
             
             try
             {
@@ -1459,8 +1402,7 @@ namespace helponflgtsercrt_
                     break;
             }
 
-            PerformTask_EndRetVal = true;
-            return PerformTask_EndRetVal;
+            return true;
             }
             catch(Exception exx)
             {
@@ -1481,7 +1423,6 @@ namespace helponflgtsercrt_
         public bool PerformTask_ErrHdlr(String sControlID, String sEventName, String sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             sTargetURL = "";
-            bool PerformTask_ErrHdlrRetVal;
 
             try
             {
@@ -1490,9 +1431,7 @@ namespace helponflgtsercrt_
                 default:
                     break;
             }
-            PerformTask_ErrHdlrRetVal = true;
-
-            return PerformTask_ErrHdlrRetVal;
+            return true;
             }
             catch(Exception exx)
             {
@@ -1504,7 +1443,6 @@ namespace helponflgtsercrt_
         public bool PerformTask_ErrHdlr(String sControlID, String sEventName, String sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
         {
             sTargetURL = "";
-            bool PerformTask_ErrHdlrRetVal;
 
             try
             {
@@ -1514,9 +1452,7 @@ namespace helponflgtsercrt_
                     break;
             }
 
-            PerformTask_ErrHdlrRetVal = true;
-
-            return PerformTask_ErrHdlrRetVal;
+            return true;
             }
             catch(Exception exx)
             {
@@ -2367,12 +2303,9 @@ namespace helponflgtsercrt_
         /// </summary>
         public string GetDisplayURL_Start(ref string sTabName)
         {
-            string GetDisplayURL_StartRetVal;
             try
             {
-               GetDisplayURL_StartRetVal = "";
-
-            return GetDisplayURL_StartRetVal;
+            return "";
             }
             catch(Exception exx)
             {
@@ -2388,12 +2321,9 @@ namespace helponflgtsercrt_
 
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string GetDisplayURL_EndRetVal;
             try
             {
-                GetDisplayURL_EndRetVal = "";
-
-            return GetDisplayURL_EndRetVal;
+            return "";
             }
             catch(Exception exx)
             {
@@ -2409,12 +2339,9 @@ namespace helponflgtsercrt_
 
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
-            string GetDisplayURL_ErrHdlrRetVal;
             try
             {
-                GetDisplayURL_ErrHdlrRetVal = "";
-
-            return GetDisplayURL_ErrHdlrRetVal;
+            return "";
             }
             catch(Exception exx)
             {
