@@ -2429,11 +2429,11 @@ namespace helponflgtsercrt_
                 // "SessionManager". Any failure here, such as no current HTTP context, no session,
                 // a missing entry or a wrong type, lands in the empty catch below.
                 ISessionManager sm = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage context = sm.GetMessageObject();
+                IMessage message = sm.GetMessageObject();
                 // The error number, message and method label are passed in the order the message
                 // list expects. The trailing "5" is sent unchanged on every call, so every entry
                 // from this class carries the same value.
-                context.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch(Exception)
             {
